@@ -1,0 +1,10 @@
+namespace PSIGContracts
+{
+	public class MasDatos
+	{
+	}
+}
+
+namespace ClasesContract
+{
+}

@@ -1,0 +1,6 @@
+namespace DALDataObject
+{
+	public class CDoubleField : CCustomField
+	{
+	}
+}
