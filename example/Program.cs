@@ -16,10 +16,11 @@ if (clase == null)
 	return 1;
 }
 ConstructorInfo constructor = clase.GetConstructors()[0];
-object[] argumentos = new object[constructor.GetParameters().Length];
+ParameterInfo[] parametros = constructor.GetParameters();
+object[] argumentos = new object[parametros.Length];
 for (int i = 0; i < argumentos.Length; i++)
 {
-	if (constructor.GetParameters()[i].ParameterType == typeof(TipoBD))
+	if (parametros[i].ParameterType == typeof(TipoBD))
 	{
 		if (args.Length < 2 || !Enum.IsDefined(typeof(TipoBD), args[1]))
 		{
