@@ -35,7 +35,7 @@ namespace DBClases.Tests
 			{ "articulos_atributos", () => new DBArticulos_Atributos(), "", "articulo atributo posicion" },
 			{ "articulos_vinculos", () => new DBArticulos_Vinculos(TipoBD.SqlServer), "", "articulo vinculo posicion" },
 			{ "articulos", () => new DBArticulo(TipoBD.SqlServer), "articulo", "nombre articulo familia" },
-			{ "articulos_unids", () => new DBArticulos_Unids(TipoBD.SqlServer), "unidad", "articulo unidad conver" },
+			{ "articulos_unids", () => new DBArticulos_Unids(TipoBD.SqlServer), "articulo unidad", "articulo unidad conver" },
 			{ "codigos", () => new DBCodigo(TipoBD.SqlServer), "codigo", "nombre codigo cedula" },
 			{ "codigos_atributos", () => new DBCodigos_Atributos(), "", "codigo atributo posicion" },
 			{ "codigos_cfg", () => new DBCodigos_Cfg(TipoBD.SqlServer), "", "texto tipo indice" },
@@ -67,6 +67,15 @@ namespace DBClases.Tests
 			Assert.Equal(tabla, objeto.TableName);
 			Assert.Equal(llave.Split(' ', StringSplitOptions.RemoveEmptyEntries), objeto.PK);
 			Assert.Equal(campos, objeto.Properties.Take(campos.Length).Select(c => c.FieldName));
+		}
+
+		[Fact]
+		public void ParamGruposLeeSusCadenasComoString()
+		{
+			DBParam_Grupos grupos = new DBParam_Grupos(TipoBD.SqlServer);
+
+			Assert.Equal(typeof(string), grupos.Grupo.PropertyType);
+			Assert.Equal(typeof(string), grupos.Numero.PropertyType);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using DALDataObject;
 using Xunit;
@@ -17,8 +18,8 @@ namespace DBClases.Tests
 			{ () => new DBFacturas_Cabezal(TipoBD.MYSQL), "numero:8 masdatos2 datoaux1", "tipomdlin iva3" },
 			{ () => new DBFacturas_Cabezal(TipoBD.Oracle), "numero:8 datoaux1", "tipomdlin masdatos2 iva3" },
 			{ () => new DBFacturas_Linea(TipoBD.V2003), "numero:6 extension impuesto3", "extension1 partida vencimiento" },
-			{ () => new DBFacturas_Linea(TipoBD.V2005), "numero:8 extension vencimiento fechaincorp aplicadtog", "extension1 refepartida" },
-			{ () => new DBFacturas_Linea(TipoBD.V2008), "numero:6 extension1 refepartida partida fechaentrega impuesto3", "signo vencimiento" },
+			{ () => new DBFacturas_Linea(TipoBD.V2005), "numero:8 extension vencimiento fechaincorp aplicadtog saldoimpor saldomnimpor saldotrimpor", "extension1 refepartida" },
+			{ () => new DBFacturas_Linea(TipoBD.V2008), "numero:6 extension1 refepartida partida fechaentrega fechaincorp impuesto3", "signo vencimiento" },
 			{ () => new DBFacturas_Linea(TipoBD.V2010), "numero:8 extension1 partida vencimiento", "impuesto3 comamorcont" },
 			{ () => new DBFacturas_Linea(TipoBD.Oracle), "numero:8 extension1 signo", "partida impuesto3 vencimiento" },
 			{ () => new DBParamDoc(TipoBD.SqlServer), "litdataux1 drel1 finfac1 clasif", "multLineas litedatoaux1" },
@@ -95,7 +96,8 @@ namespace DBClases.Tests
 			DBCodigo codigo = new DBCodigo(TipoBD.Oracle);
 
 			Assert.DoesNotContain(null, codigo.Properties);
-			Assert.Equal(41, codigo.Properties.Count);
+			Assert.NotNull(Campo(codigo, "dtoglobal"));
+			Assert.Equal(42, codigo.Properties.Count);
 		}
 
 		[Fact]
@@ -109,6 +111,13 @@ namespace DBClases.Tests
 				Assert.True(Campo(oracle, "moneda" + i).IsNull);
 				Assert.False(Campo(sqlServer, "moneda" + i).IsNull);
 			}
+		}
+
+		[Fact]
+		public void ParamFacTipaCierrorComoFechaEnCadaTipo()
+		{
+			Assert.Equal(DbType.DateTime, Campo(new DBParamFac(TipoBD.SqlServer), "cierror").FieldType);
+			Assert.Equal(DbType.DateTime, Campo(new DBParamFac(TipoBD.Oracle), "cierror").FieldType);
 		}
 	}
 }

@@ -23,14 +23,14 @@ namespace DBClases
 			    Numero.FieldName = "numero";
 			    Numero.PropertyName = "numero";
 			    Numero.Size = 8;
-			    Numero.PropertyType = typeof(char);
+			    Numero.PropertyType = typeof(string);
 			    this.Numero = Numero;
 
 			    var Grupo = new CStringField();
 			    Grupo.FieldName = "grupo";
 			    Grupo.PropertyName = "grupo";
 			    Grupo.Size = 2;
-			    Grupo.PropertyType = typeof(Int16);
+			    Grupo.PropertyType = typeof(string);
 			    this.Grupo = Grupo;
 
 			    this.Properties.Add(Dbl_fila);

@@ -9,7 +9,7 @@ namespace DBClases
         {
             //entidad
             TableName = "articulos_unids";
-            PK = new List<string>() { "unidad" };
+            PK = new List<string>() { "articulo", "unidad" };
 
             CStringField cs;
 

@@ -79,6 +79,7 @@ namespace DBClases
             Contacto1 = new CStringField { FieldName = "contacto1", PropertyName = "Contacto1", Size = 30, PropertyType = typeof(string) };
             Contacto2 = new CStringField { FieldName = "contacto2", PropertyName = "Contacto2", Size = 30, PropertyType = typeof(string) };
             MCredito = new CStringField { FieldName = "mcredito", PropertyName = "MCredito", Size = 3, PropertyType = typeof(string) };
+            DtoGlobal = new CDoubleField { FieldName = "dtoglobal", PropertyName = "DtoGlobal", Size = 6, PropertyType = typeof(double) };
             Habilitado = new CStringField { FieldName = "habilitado", PropertyName = "Habilitado", Size = 1, PropertyType = typeof(string) };
             MFactura = new CStringField { FieldName = "mfactura", PropertyName = "MFactura", Size = 3, PropertyType = typeof(string) };
             Obs1 = new CStringField { FieldName = "obs1", PropertyName = "Obs1", Size = 40, PropertyType = typeof(string) };

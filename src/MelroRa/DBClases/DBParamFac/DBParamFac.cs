@@ -1136,7 +1136,7 @@ namespace DBClases
                 field149.PropertyName = "cierror";
                 field149.Size = 6;
                 field149.PropertyType = typeof(DateTime);
-                field149.FieldType = System.Data.DbType.Int32;
+                field149.FieldType = System.Data.DbType.DateTime;
                 this.cierror = field149;
             }
             CStringField field150 = new CStringField();
