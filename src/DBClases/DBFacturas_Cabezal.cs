@@ -1,4 +1,3 @@
-        #region Implementacion
 using System;
 using System.Data;
 
@@ -10,6 +9,7 @@ namespace DBClases
 {
     public class DBFacturas_Cabezal : DBDataObject
     {
+        #region Implementacion
 
         #region Constructores
         public  DBFacturas_Cabezal(TipoBD pTipobd)
