@@ -3,7 +3,6 @@ namespace DBClases {
     using System.Data;
     using System.Data.SqlClient;
     using DALDataObject;
-    using DBClases;
     using ClasesContract;
 
     public class DBFacturas_Enlaces : DBDataObject {
